@@ -8,10 +8,10 @@ namespace AnaCps
         public Frm_SysFunc(Data.DataSysFunc data)
         {
             InitializeComponent();
-            bingDingTheControls(data);
+            bindControls(data);
         }
 
-        private void bingDingTheControls(Data.DataSysFunc data)
+        private void bindControls(Data.DataSysFunc data)
         {
             if (data.ToT > (coBox_TOT.Items.Count - 1))
             {
