@@ -13,9 +13,7 @@ namespace AnaCps
         {
             
 	        // 检查版本号，如果是XP环境，便不进行Dot.Net风格的显示
-            System.Version os_version;
-	        os_version = Environment.OSVersion.Version;
-	        if (os_version.Major == 5)		// XP
+	        if (Environment.OSVersion.Version.Major == 5)		// XP
 	        {
 		        // XP环境中不显示Style		
 	        }
